@@ -94,7 +94,14 @@ namespace ES_748
             SerPort.BaudRate = 9600;
             SerPort.Parity = Parity.None;
             SerPort.StopBits = StopBits.One;
-            SerPort.ReceivedBytesThreshold = 1;
+            try
+            {
+                SerPort.ReceivedBytesThreshold = 1;
+            }
+            catch (NotImplementedException)
+            {
+                // Mono's SerialPort has no ReceivedBytesThreshold, BytesToRead is polled instead
+            }
         }
 
         // Get available virtual COM ports, sorted
