@@ -1,3 +1,5 @@
+using System;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -5,13 +7,15 @@ using NUnit.Framework;
 
 namespace ES_748.Tests
 {
-    // Creates the window as Program does and reaches its controls by the designer's names.
+    // Creates the window as Program does, reaches its controls by the designer's names,
+    // and brings up the stand-in's port for the tests that talk to the device.
     public abstract class FormTest
     {
         // where the program keeps the last port used: beside the running program, here the test runner
         protected static readonly string SettingsFile = Path.GetDirectoryName(Application.ExecutablePath) + @"\Settings";
 
         protected frm748 Form;
+        protected StandInPort Port;
 
         protected void Start()
         {
@@ -20,9 +24,68 @@ namespace ES_748.Tests
             Application.DoEvents();
         }
 
+        // brings up the stand-in's port, starts the window and chooses that port in it
+        protected void StartOnStandIn(bool deviceAnswers)
+        {
+            Port = new StandInPort(deviceAnswers);
+            Start();
+            Get<ComboBox>("cmbSerialPorts").SelectedItem = StandInPort.Name;
+        }
+
         protected T Get<T>(string name)
         {
             return (T)typeof(frm748).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+        }
+
+        protected void Click(string button)
+        {
+            Get<Button>(button).PerformClick();
+        }
+
+        // Connect, which also shows that the device has executed all commands sent before
+        protected void Connect()
+        {
+            Click("buttonConnect");
+            Assert.AreEqual("24 Frame Code", Get<Label>("labelInputFormat").Text);
+        }
+
+        protected string Cell(int column, int row)
+        {
+            return Get<DataGridView>("dgv1")[column, row].Value.ToString();
+        }
+
+        // Does the action, answers the message box it shows, and returns the box's caption, null if none showed.
+        protected string AnswerMessageBox(DialogResult answer, Action action)
+        {
+            string caption = null;
+            using (Timer timer = new Timer())
+            {
+                timer.Interval = 20;
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms)
+                    {
+                        if (form.Modal)
+                        {
+                            timer.Stop();
+                            caption = form.Text;
+                            form.DialogResult = answer;
+                            break;
+                        }
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return caption;
+        }
+
+        // lets the window run until the condition holds or some seconds have passed
+        protected void RunUntil(Func<bool> condition)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!condition() && watch.ElapsedMilliseconds < 3000)
+                Application.DoEvents();
         }
 
         [TearDown]
@@ -34,6 +97,8 @@ namespace ES_748.Tests
                 Form.CloseSerialPort();
                 Form.Dispose();
             }
+            if (Port != null)
+                Port.Dispose();
             File.Delete(SettingsFile);
         }
     }

@@ -1,0 +1,51 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using ES_748.Stubs;
+
+namespace ES_748.Tests
+{
+    // The stand-in's port for one test, as stubs/es748-port.sh brings it up: a socat pty pair whose
+    // program end is /dev/ttyUSB748, with the stand-in device answering on the other end on a
+    // thread, or with nothing there. The test runner runs with stubs' ptyioctl.so preloaded.
+    public sealed class StandInPort : IDisposable
+    {
+        public const string Name = "/dev/ttyUSB748";
+        private static readonly string DeviceEnd = Path.Combine(Path.GetTempPath(), "es748-test-device");
+
+        public readonly ES748Device Device = new ES748Device(0x20); // 24 frame
+        private readonly Process socat;
+        private readonly Thread thread;
+
+        public StandInPort(bool deviceAnswers)
+        {
+            socat = Process.Start("socat", "pty,raw,echo=0,link=" + Name + " pty,raw,echo=0,link=" + DeviceEnd);
+            for (int i = 0; i < 100 && !(File.Exists(Name) && File.Exists(DeviceEnd)); i++)
+                Thread.Sleep(50);
+
+            if (deviceAnswers)
+            {
+                thread = new Thread(delegate()
+                {
+                    using (FileStream input = new FileStream(DeviceEnd, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                    using (FileStream output = new FileStream(DeviceEnd, FileMode.Open, FileAccess.Write, FileShare.ReadWrite))
+                    {
+                        Device.Run(input, output);
+                    }
+                });
+                thread.IsBackground = true;
+                thread.Start();
+            }
+        }
+
+        public void Dispose()
+        {
+            // SIGTERM, so that socat removes its links; the device stops when its end goes
+            Process.Start("kill", socat.Id.ToString()).WaitForExit();
+            socat.WaitForExit();
+            if (thread != null)
+                thread.Join();
+        }
+    }
+}
