@@ -58,6 +58,19 @@ namespace ES_748.Tests
         }
 
         [Test]
+        public void UpdateMemorySendsAnOutputAbove59AsItsValue()
+        {
+            StartOnStandIn(true);
+            Connect();
+            Get<DataGridView>("dgv1")[5, 0].Value = "75";
+
+            Click("buttonUpdateMemory");
+            Connect();
+
+            Assert.AreEqual(75, Port.Device.Output[0]);
+        }
+
+        [Test]
         public void GetMemoryShowsTheDeviceEventsAndStarsForTimesBeyondTheFormat()
         {
             StartOnStandIn(true);

@@ -54,6 +54,12 @@ namespace ES_748.Tests
             return Get<DataGridView>("dgv1")[column, row].Value.ToString();
         }
 
+        // types the text into a cell of the grid, answers a warning if one shows and returns its caption
+        protected string Type(int column, int row, string text)
+        {
+            return AnswerMessageBox(DialogResult.OK, () => Get<DataGridView>("dgv1")[column, row].Value = text);
+        }
+
         // Does the action, answers the message box it shows, and returns the box's caption, null if none showed.
         protected string AnswerMessageBox(DialogResult answer, Action action)
         {
@@ -88,17 +94,24 @@ namespace ES_748.Tests
                 Application.DoEvents();
         }
 
+        // closes the window as Program does when it ends
+        protected void CloseWindow()
+        {
+            Form.Close();
+            Form.CloseSerialPort();
+            Form.Dispose();
+        }
+
         [TearDown]
         public void CloseForm()
         {
+            // NUnit keeps one fixture object for all its tests
             if (Form != null)
-            {
-                Form.Close();
-                Form.CloseSerialPort();
-                Form.Dispose();
-            }
+                CloseWindow();
+            Form = null;
             if (Port != null)
                 Port.Dispose();
+            Port = null;
             File.Delete(SettingsFile);
         }
     }

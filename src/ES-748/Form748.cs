@@ -1479,6 +1479,8 @@ namespace ES_748
                 return 0x3A;
             else if (text == "59")
                 return 0x3B;
+            else if (cell == 5 && text.Length == 2 && text.All(char.IsDigit)) // output 60 - 99
+                return byte.Parse(text);
             else
                 return 0xFF;
         }
