@@ -60,6 +60,8 @@ namespace ES_748.Tests
             {
                 Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", null);
                 File.Delete(page);
+                File.Delete(recorder);
+                File.Delete(recorded);
             }
         }
     }
