@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Threading;
 using ES_748.Stubs;
+using Mono.Unix.Native;
 
 namespace ES_748.Tests
 {
@@ -42,7 +43,7 @@ namespace ES_748.Tests
         public void Dispose()
         {
             // SIGTERM, so that socat removes its links; the device stops when its end goes
-            Process.Start("kill", socat.Id.ToString()).WaitForExit();
+            Syscall.kill(socat.Id, Signum.SIGTERM);
             socat.WaitForExit();
             if (thread != null)
                 thread.Join();
