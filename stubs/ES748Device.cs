@@ -41,48 +41,47 @@ namespace ES_748.Stubs
         public static void Main(string[] args)
         {
             string format = Environment.GetEnvironmentVariable("ES748_FORMAT") ?? "20";
-            ES748Device device = new ES748Device(Convert.ToByte(format, 16));
-            // a read and a write stream: Mono's FileStream would write out again what it has read
-            using (FileStream input = new FileStream(args[0], FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-            using (FileStream output = new FileStream(args[0], FileMode.Open, FileAccess.Write, FileShare.ReadWrite))
-            {
-                device.Run(input, output);
-            }
+            new ES748Device(Convert.ToByte(format, 16)).Run(args[0]);
         }
 
-        // Executes the commands read from the port until it closes.
+        // Executes the commands read from the device end of the port until it closes.
         // Every command is its data bytes, then the command byte, then 0xFA.
-        public void Run(Stream input, Stream output)
+        public void Run(string deviceEnd)
         {
             List<byte> command = new List<byte>();
             byte[] buffer = new byte[1024];
             int count;
 
-            try
+            // a read and a write stream: Mono's FileStream would write out again what it has read
+            using (FileStream input = new FileStream(deviceEnd, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            using (FileStream output = new FileStream(deviceEnd, FileMode.Open, FileAccess.Write, FileShare.ReadWrite))
             {
-                while ((count = input.Read(buffer, 0, buffer.Length)) > 0)
+                try
                 {
-                    for (int i = 0; i < count; i++)
+                    while ((count = input.Read(buffer, 0, buffer.Length)) > 0)
                     {
-                        if (buffer[i] != END_MARKER)
+                        for (int i = 0; i < count; i++)
                         {
-                            command.Add(buffer[i]);
-                            continue;
-                        }
+                            if (buffer[i] != END_MARKER)
+                            {
+                                command.Add(buffer[i]);
+                                continue;
+                            }
 
-                        byte[] answer = Execute(command);
-                        command.Clear();
-                        if (answer != null)
-                        {
-                            output.Write(answer, 0, answer.Length);
-                            output.Flush();
+                            byte[] answer = Execute(command);
+                            command.Clear();
+                            if (answer != null)
+                            {
+                                output.Write(answer, 0, answer.Length);
+                                output.Flush();
+                            }
                         }
                     }
                 }
-            }
-            catch (IOException)
-            {
-                // the other end of the port has gone
+                catch (IOException)
+                {
+                    // the other end of the port has gone
+                }
             }
         }
 

@@ -27,14 +27,7 @@ namespace ES_748.Tests
 
             if (deviceAnswers)
             {
-                thread = new Thread(delegate()
-                {
-                    using (FileStream input = new FileStream(DeviceEnd, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-                    using (FileStream output = new FileStream(DeviceEnd, FileMode.Open, FileAccess.Write, FileShare.ReadWrite))
-                    {
-                        Device.Run(input, output);
-                    }
-                });
+                thread = new Thread(() => Device.Run(DeviceEnd));
                 thread.IsBackground = true;
                 thread.Start();
             }
