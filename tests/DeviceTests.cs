@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -84,6 +85,21 @@ namespace ES_748.Tests
             Assert.AreEqual(new[] { "*", "*", "*", "*", "00" }, Row(2));
         }
 
+        [Test, Timeout(10000)]
+        public void GetMemoryGivesUpWhenTheUnitSendsNoDump()
+        {
+            StartOnStandIn(false);
+            Thread unit = new Thread(AnswerOnlyTheIDCode);
+            unit.IsBackground = true;
+            unit.Start();
+            Label format = Get<Label>("labelInputFormat");
+
+            Click("buttonGetMemory");
+            RunUntil(() => format.Text.StartsWith("No"));
+
+            Assert.AreEqual("No ES-748 found on " + StandInPort.Name + ".", format.Text);
+        }
+
         [Test]
         public void ClearMemoryClearsTheDeviceAfterYesAndSendsNothingAfterNo()
         {
@@ -135,6 +151,30 @@ namespace ES_748.Tests
                 Console.SetOut(console);
             }
             return printed.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+        }
+
+        // a unit that answers the ID code as 24 frame and then no other command
+        private static void AnswerOnlyTheIDCode()
+        {
+            using (FileStream input = new FileStream(StandInPort.DeviceEnd, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            using (FileStream output = new FileStream(StandInPort.DeviceEnd, FileMode.Open, FileAccess.Write, FileShare.ReadWrite))
+            {
+                try
+                {
+                    for (int b = input.ReadByte(); b >= 0; b = input.ReadByte())
+                    {
+                        if (b == 0x04)
+                        {
+                            output.WriteByte(0x20);
+                            output.Flush();
+                        }
+                    }
+                }
+                catch (IOException)
+                {
+                    // the other end of the port has gone
+                }
+            }
         }
 
         private void SetEvent(int number, byte hour, byte minute, byte second, byte frame, byte output)

@@ -13,7 +13,7 @@ namespace ES_748.Tests
     public sealed class StandInPort : IDisposable
     {
         public const string Name = "/dev/ttyUSB748";
-        private static readonly string DeviceEnd = Path.Combine(Path.GetTempPath(), "es748-test-device");
+        public static readonly string DeviceEnd = Path.Combine(Path.GetTempPath(), "es748-test-device");
 
         public readonly ES748Device Device = new ES748Device(0x20); // 24 frame
         private readonly Process socat;

@@ -733,11 +733,13 @@ namespace ES_748
         }
 
         // Read the memory dump from the unit until it is complete,
-        // the wait is stopped or an error occurs.
+        // the timer's interval has passed or an error occurs.
+        // The timer can't tick while this loop holds the form, so the loop watches the time itself.
         private void ReadMemoryFromUnit()
         {
             byte[] tempBuf = new Byte[501];
             ReceivePtr = 0;
+            DateTime GiveUpTime = DateTime.Now.AddMilliseconds(tmrConnection.Interval);
 
             int ProcessedBytes = 0;
 
@@ -787,6 +789,11 @@ namespace ES_748
                         {
                             break;
                         }
+                    }
+                    if (DateTime.Now > GiveUpTime)
+                    {
+                        ReadingMemory = false;
+                        IDCode = 0xFF;
                     }
                 }
                 catch (System.IO.IOException)
