@@ -89,14 +89,18 @@ namespace ES_748.Tests
         public void GetMemoryGivesUpWhenTheUnitSendsNoDump()
         {
             StartOnStandIn(false);
+            unitListens.Reset();
+            dumpAsked = false;
             Thread unit = new Thread(AnswerOnlyTheIDCode);
             unit.IsBackground = true;
             unit.Start();
+            unitListens.WaitOne();
             Label format = Get<Label>("labelInputFormat");
 
             Click("buttonGetMemory");
             RunUntil(() => format.Text.StartsWith("No"));
 
+            Assert.IsTrue(dumpAsked);
             Assert.AreEqual("No ES-748 found on " + StandInPort.Name + ".", format.Text);
         }
 
@@ -153,12 +157,16 @@ namespace ES_748.Tests
             return printed.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
         }
 
-        // a unit that answers the ID code as 24 frame and then no other command
-        private static void AnswerOnlyTheIDCode()
+        private readonly ManualResetEvent unitListens = new ManualResetEvent(false);
+        private volatile bool dumpAsked;
+
+        // a unit that answers the ID code as 24 frame, notes a memory dump request and answers nothing else
+        private void AnswerOnlyTheIDCode()
         {
             using (FileStream input = new FileStream(StandInPort.DeviceEnd, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             using (FileStream output = new FileStream(StandInPort.DeviceEnd, FileMode.Open, FileAccess.Write, FileShare.ReadWrite))
             {
+                unitListens.Set();
                 try
                 {
                     for (int b = input.ReadByte(); b >= 0; b = input.ReadByte())
@@ -168,6 +176,7 @@ namespace ES_748.Tests
                             output.WriteByte(0x20);
                             output.Flush();
                         }
+                        dumpAsked |= b == 0x03;
                     }
                 }
                 catch (IOException)
