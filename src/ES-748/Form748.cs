@@ -739,7 +739,7 @@ namespace ES_748
         {
             byte[] tempBuf = new Byte[501];
             ReceivePtr = 0;
-            DateTime GiveUpTime = DateTime.Now.AddMilliseconds(tmrConnection.Interval);
+            DateTime GiveUpTime = DateTime.UtcNow.AddMilliseconds(tmrConnection.Interval);
 
             int ProcessedBytes = 0;
 
@@ -790,7 +790,7 @@ namespace ES_748
                             break;
                         }
                     }
-                    if (DateTime.Now > GiveUpTime)
+                    if (DateTime.UtcNow > GiveUpTime)
                     {
                         ReadingMemory = false;
                         IDCode = 0xFF;
