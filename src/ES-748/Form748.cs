@@ -135,11 +135,11 @@ namespace ES_748
             {
                 return false;
             }
-            catch (InvalidOperationException ex2)
+            catch (InvalidOperationException)
             {
                 return false;
             }
-            catch (UnauthorizedAccessException ex3)
+            catch (UnauthorizedAccessException)
             {
                 return false;
             }
@@ -155,11 +155,11 @@ namespace ES_748
             {
                 return false;
             }
-            catch (InvalidOperationException ex2)
+            catch (InvalidOperationException)
             {
                 return false;
             }
-            catch (UnauthorizedAccessException ex3)
+            catch (UnauthorizedAccessException)
             {
                 return false;
             }
@@ -195,7 +195,7 @@ namespace ES_748
             {
                 return;
             }
-            catch (InvalidOperationException ex2)
+            catch (InvalidOperationException)
             {
                 return;
             }
@@ -205,20 +205,20 @@ namespace ES_748
                 // write the whole array to the serial port
                 SerPort.Write(TempData, 0, TempDataLength);
             }
-            catch (ArgumentNullException argNullExp)
+            catch (ArgumentNullException)
             {
             }
-            catch (InvalidOperationException InvalidOpExp)
+            catch (InvalidOperationException)
             {
             }
-            catch (ArgumentOutOfRangeException argOutOfRangeExp)
+            catch (ArgumentOutOfRangeException)
             {
             }
-            catch (ArgumentException argExp)
+            catch (ArgumentException)
             {
             }
             // more general errors - device is busy (?), or not open, or unavailable (?)
-            catch (UnauthorizedAccessException UnAuthExp)
+            catch (UnauthorizedAccessException)
             {
             }
         }
@@ -484,7 +484,7 @@ namespace ES_748
                         {
                             SerPort.Read(tempBuf, 0, ProcessedBytes);
                         }
-                        catch (UnauthorizedAccessException ex3)
+                        catch (UnauthorizedAccessException)
                         {
                             IDCode = 0xFF;
                             return;
@@ -494,7 +494,7 @@ namespace ES_748
                             IDCode = 0xFF;
                             return;
                         }
-                        catch (InvalidOperationException ex2)
+                        catch (InvalidOperationException)
                         {
                             IDCode = 0xFF;
                             return;
@@ -525,7 +525,7 @@ namespace ES_748
                     }
                 }
 
-                catch (UnauthorizedAccessException ex3)
+                catch (UnauthorizedAccessException)
                 {
                     IDCode = 0xFF;
                     return;
@@ -535,7 +535,7 @@ namespace ES_748
                     IDCode = 0xFF;
                     return;
                 }
-                catch (InvalidOperationException ex2)
+                catch (InvalidOperationException)
                 {
                     IDCode = 0xFF;
                     return;
@@ -764,7 +764,7 @@ namespace ES_748
                             IDCode = 0xFF;
                             return;
                         }
-                        catch (InvalidOperationException ex2)
+                        catch (InvalidOperationException)
                         {
                             IDCode = 0xFF;
                             return;
@@ -800,7 +800,7 @@ namespace ES_748
                 {
                     break;
                 }
-                catch (InvalidOperationException ex2)
+                catch (InvalidOperationException)
                 {
                     break;
                 }
