@@ -844,20 +844,15 @@ namespace ES_748
         // times from the device are converted from BCD to decimal
         private void ParseMemory(byte[] Indat, bool SettingsFromUnit)
         {
-            byte temp = 0;
             for (int EventIndex = 0, ByteIndex = 0; EventIndex < 100; EventIndex++)
             {
-                temp = Bcd_To_Decimal(Indat[ByteIndex++]);
-                EventMemory[EventIndex].Frame = temp;
+                EventMemory[EventIndex].Frame = Bcd_To_Decimal(Indat[ByteIndex++]);
 
-                temp = Bcd_To_Decimal(Indat[ByteIndex++]);
-                EventMemory[EventIndex].Second = temp;
+                EventMemory[EventIndex].Second = Bcd_To_Decimal(Indat[ByteIndex++]);
 
-                temp = Bcd_To_Decimal(Indat[ByteIndex++]);
-                EventMemory[EventIndex].Minute = temp;
+                EventMemory[EventIndex].Minute = Bcd_To_Decimal(Indat[ByteIndex++]);
 
-                temp = Bcd_To_Decimal(Indat[ByteIndex++]);
-                EventMemory[EventIndex].Hour = temp;
+                EventMemory[EventIndex].Hour = Bcd_To_Decimal(Indat[ByteIndex++]);
 
                 EventMemory[EventIndex].Output = Indat[ByteIndex++];
             }
@@ -883,10 +878,9 @@ namespace ES_748
 
             if (comboBoxManualSelect.SelectedIndex == 100) // we clicked in the 101st position, all relays
             {
-                byte j = 0;
-                for (int i = 0; i < 100; j++, i++)
+                for (int i = 0; i < 100; i++)
                 {
-                    Data[0] = j;
+                    Data[0] = (byte)i;
                     SendCommand(CMD_MANUAL_OUTPUT_COMMAND, Data, 1);
                 }
             }
@@ -936,7 +930,6 @@ namespace ES_748
         private void buttonConnect_Click(object sender, EventArgs e)
         {
             labelInputFormat.Text = "";
-            byte[] TempData = new byte[6];
 
             // clear the event memory:
             for (int i = 0; i < 100; i++)
@@ -950,8 +943,7 @@ namespace ES_748
 
             PopulateGrid();
 
-            int l = 0;
-            SendCommand(CMD_REQUEST_ID_CODE, null, l);
+            SendCommand(CMD_REQUEST_ID_CODE, null, 0);
             tmrConnection.Enabled = false;
             tmrConnection.Enabled = true;
             ReadingSettings = true;
@@ -990,8 +982,7 @@ namespace ES_748
         {
             // first request the ID code to check that the unit is connected.
             // Only with a valid ID code is the memory requested and processed.
-            int l = 0;
-            SendCommand(CMD_REQUEST_ID_CODE, null, l);
+            SendCommand(CMD_REQUEST_ID_CODE, null, 0);
             tmrConnection.Enabled = true;
             ReadingSettings = true;
             ReadSettingsfromUnit();
@@ -1002,7 +993,7 @@ namespace ES_748
             }
             else
             {
-                SendCommand(CMD_MEMORY_DUMP, null, l);
+                SendCommand(CMD_MEMORY_DUMP, null, 0);
                 tmrConnection.Enabled = true;
                 ReadingMemory = true;
                 ReadMemoryFromUnit();
