@@ -737,7 +737,7 @@ namespace ES_748
         // The timer can't tick while this loop holds the form, so the loop watches the time itself.
         private void ReadMemoryFromUnit()
         {
-            byte[] tempBuf = new Byte[501];
+            byte[] tempBuf = new byte[MEMORY_BUFFER_LENGTH + 1];
             ReceivePtr = 0;
             DateTime GiveUpTime = DateTime.UtcNow.AddMilliseconds(tmrConnection.Interval);
 
@@ -1215,7 +1215,7 @@ namespace ES_748
         // convert the BCD number received from the 748 into a decimal number 
         private byte Bcd_To_Decimal(byte val)
         {
-            int Val = (int)val;
+            int Val = val;
 
             if (0 <= Val && Val <= 9)
             {
