@@ -553,9 +553,9 @@ namespace ES_748
 
             for (int i = 0; i < NumBytes; i++)
             {
-                int index = Buf[i];
+                byte ReceivedByte = Buf[i];
 
-                switch (index)
+                switch (ReceivedByte)
                 {
                     case TWENTY_FOUR_FRAME: // 24 Frame Code
                         {
@@ -715,7 +715,7 @@ namespace ES_748
                             // indicates the device has power but isn't initialized yet.
                             IDCode = 0xFF;
 
-                            ReceiveBuffer[ReceivePtr] = (byte)index;
+                            ReceiveBuffer[ReceivePtr] = ReceivedByte;
                             if (ReceivePtr >= MEMORY_BUFFER_LENGTH)
                                 ReceivePtr = 0;
                             else
@@ -815,7 +815,7 @@ namespace ES_748
 
             for (int i = 0; i < NumBytes; i++)
             {
-                byte index = Buf[i];
+                byte ReceivedByte = Buf[i];
 
                 // may receive an extra null if we receive the null just before we stop looking for
                 // memory bytes
@@ -829,7 +829,7 @@ namespace ES_748
                 }
                 else
                 {
-                    ReceiveBuffer[ReceivePtr] = index;
+                    ReceiveBuffer[ReceivePtr] = ReceivedByte;
                     if (ReceivePtr >= MEMORY_BUFFER_LENGTH)
                         ReceivePtr = 0;
                     else
