@@ -85,16 +85,18 @@ namespace ES_748.Tests
             Assert.AreEqual(new[] { "*", "*", "*", "*", "00" }, Row(2));
         }
 
+        [Test]
+        public void ConnectWaitsForALateAnswerWhileTheTimerRuns()
+        {
+            StartUnitAnsweringOnlyTheIDCode(100);
+
+            Connect();
+        }
+
         [Test, Timeout(10000)]
         public void GetMemoryGivesUpWhenTheUnitSendsNoDump()
         {
-            StartOnStandIn(false);
-            unitListens.Reset();
-            dumpAsked = false;
-            Thread unit = new Thread(AnswerOnlyTheIDCode);
-            unit.IsBackground = true;
-            unit.Start();
-            unitListens.WaitOne();
+            StartUnitAnsweringOnlyTheIDCode(0);
             Label format = Get<Label>("labelInputFormat");
 
             Click("buttonGetMemory");
@@ -159,30 +161,45 @@ namespace ES_748.Tests
 
         private readonly ManualResetEvent unitListens = new ManualResetEvent(false);
         private volatile bool dumpAsked;
+        private volatile int answerDelay;
+
+        // starts the window on the port with the unit below on its other end, answering after the delay in ms
+        private void StartUnitAnsweringOnlyTheIDCode(int delay)
+        {
+            StartOnStandIn(false);
+            unitListens.Reset();
+            dumpAsked = false;
+            answerDelay = delay;
+            Thread unit = new Thread(AnswerOnlyTheIDCode);
+            unit.IsBackground = true;
+            unit.Start();
+            unitListens.WaitOne();
+        }
 
         // a unit that answers the ID code as 24 frame, notes a memory dump request and answers nothing else
         private void AnswerOnlyTheIDCode()
         {
-            using (FileStream input = new FileStream(StandInPort.DeviceEnd, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-            using (FileStream output = new FileStream(StandInPort.DeviceEnd, FileMode.Open, FileAccess.Write, FileShare.ReadWrite))
+            try
             {
-                unitListens.Set();
-                try
+                using (FileStream input = new FileStream(StandInPort.DeviceEnd, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                using (FileStream output = new FileStream(StandInPort.DeviceEnd, FileMode.Open, FileAccess.Write, FileShare.ReadWrite))
                 {
+                    unitListens.Set();
                     for (int b = input.ReadByte(); b >= 0; b = input.ReadByte())
                     {
                         if (b == 0x04)
                         {
+                            Thread.Sleep(answerDelay);
                             output.WriteByte(0x20);
                             output.Flush();
                         }
                         dumpAsked |= b == 0x03;
                     }
                 }
-                catch (IOException)
-                {
-                    // the other end of the port has gone
-                }
+            }
+            catch (IOException)
+            {
+                // the other end of the port has gone, with or without an answer still to write
             }
         }
 

@@ -467,14 +467,14 @@ namespace ES_748
         private void ReadSettingsfromUnit()
         {
             byte[] tempBuf = new byte[1];
-            int count = 0, ProcessedBytes = 0;
+            DateTime GiveUpTime = DateTime.UtcNow.AddMilliseconds(tmrConnection.Interval);
+            int ProcessedBytes = 0;
 
             while (ReadingSettings) // ReadingSettings == true for timer duration
             {
                 try
                 {
                     ProcessedBytes = SerPort.BytesToRead;
-                    count++;
                     if (ProcessedBytes > 0)
                     {
                         if (ProcessedBytes > tempBuf.Length)
@@ -518,7 +518,7 @@ namespace ES_748
                         if (ProcessReceivedBytes(tempBuf, ProcessedBytes) == true)
                              break;
                     }
-                    if (count == 20000)
+                    if (DateTime.UtcNow > GiveUpTime)
                     {
                         ReadingSettings = false;
                         IDCode = 0xFF;
